@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class HiddenObject : MonoBehaviour {
+
+	[HideInInspector]
+	public string translatedWord;
+}
