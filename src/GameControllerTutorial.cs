@@ -103,6 +103,44 @@ public class GameControllerTutorial : MonoBehaviour
             GetComponent<AudioSource>().Play();
     }
 
+    void Start()
+    {
+        string[] translatedWords = { LanguageManager.Lock, LanguageManager.diamond, LanguageManager.Dates, LanguageManager.CrystalBall, LanguageManager.books, LanguageManager.snake };
+        hiddenObjectsDictionary = new Dictionary<string, string>();
+        for (int i = 0; i < hiddenObjectsInThisGame.Length; i++)
+        {
+            hiddenObjectsInThisGame[i].GetComponent<HiddenObject>().translatedWord = translatedWords[i];
+            hiddenObjectsDictionary.Add(hiddenObjectsInThisGame[i].name, translatedWords[i]);
+        }
+
+        SetAndRemoveText(items.item1text, items.item1AnimHolder);
+        SetAndRemoveText(items.item2text, items.item2AnimHolder);
+        SetAndRemoveText(items.item3text, items.item3AnimHolder);
+    }
+
+    void Update()
+    {
+        if (!Variables.startGame)
+            return;
+
+        ComboByTime();
+
+        if (Input.GetMouseButtonDown(0))
+        {
+            Transform hit = RaycastFunct2D(Input.mousePosition);
+            if (hit != null && hit.GetComponent<HiddenObject>() != null)
+            {
+                hit.GetComponent<Collider2D>().enabled = false;
+                hit.gameObject.SetActive(false);
+                numberOfHiddenObjects++;
+                AddScore(100);
+                FillCombo();
+                DisableHint();
+                ChangeObjectInList(hit.name, hit.GetComponent<HiddenObject>().translatedWord);
+            }
+        }
+    }
+
     public IEnumerator WaitForAnimation(Animator animator)
     {
         AnimatorStateInfo animState;
