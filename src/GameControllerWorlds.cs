@@ -53,6 +53,7 @@ using System.Collections.Generic;
 				yield return null;
 			}
 			Variables.worldsOn = true;
+			SumStarsInWorld();
 			starsInWorlds.worldOneStars.text = GeneralSettings.starsInWorld[0]+"/45";
 			starsInWorlds.worldTwoStars.text = GeneralSettings.starsInWorld[1]+"/50";
 			scrollTransformAnchoredPositionX = scrollTransform.anchoredPosition.x;
