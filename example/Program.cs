@@ -18,8 +18,16 @@ public static class Program
 			Console.Error.WriteLine(Usage + "\nscenes: " + string.Join(", ", Scenes.Names));
 			return 1;
 		}
-		foreach (string setting in args.Skip(1))
-			Set(setting);
+		try
+		{
+			foreach (string setting in args.Skip(1))
+				Set(setting);
+		}
+		catch (Exception e) when (Mistyped(e))
+		{
+			Console.Error.WriteLine(e.Message);
+			return 1;
+		}
 		Scenes.Load(args[0]);
 
 		string line;
@@ -41,12 +49,17 @@ public static class Program
 					default: Console.Error.WriteLine(Usage); break;
 				}
 			}
-			catch (Exception e) when (e is ArgumentException || e is FormatException || e is IndexOutOfRangeException)
+			catch (Exception e) when (Mistyped(e))
 			{
 				Console.Error.WriteLine(line + ": " + e.Message);
 			}
 		}
 		return 0;
+	}
+
+	static bool Mistyped(Exception e)
+	{
+		return e is ArgumentException || e is FormatException || e is IndexOutOfRangeException || e is InvalidCastException;
 	}
 
 	/// <summary>Class.field=value sets a static field of the saved game; a list of values fills an array from its start.</summary>

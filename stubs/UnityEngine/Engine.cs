@@ -31,7 +31,7 @@ namespace UnityEngine
 		public static void Load()
 		{
 			loaded = true;
-			foreach (Behaviour behaviour in Behaviours())
+			foreach (Behaviour behaviour in objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<Behaviour>()).ToList())
 				behaviour.Activate();
 		}
 

@@ -23,7 +23,6 @@ namespace UnityEngine
 
 		public string tag = "Untagged";
 		public Transform transform { get; private set; }
-		public GameObject gameObject { get { return this; } }
 
 		public GameObject(string name, params Type[] componentTypes)
 		{
@@ -138,7 +137,12 @@ namespace UnityEngine
 					return;
 				isEnabled = value;
 				if (Engine.loaded && gameObject.activeInHierarchy)
-					Send(value ? "OnEnable" : "OnDisable");
+				{
+					if (value)
+						Activate();
+					else
+						Send("OnDisable");
+				}
 			}
 		}
 

@@ -62,7 +62,6 @@ namespace UnityEngine
 
 	public struct Quaternion
 	{
-		public float x, y, z, w;
 	}
 
 	public struct Bounds
