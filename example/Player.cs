@@ -73,6 +73,7 @@ public static class Player
 			string[] parts = shown.GetComponents<Component>().Select(Describe).Where(part => part != null).ToArray();
 			lines.Add(PathOf(shown.transform) + (parts.Length > 0 ? ": " + string.Join(" | ", parts) : ""));
 		}
+		lines.Add("points: " + GeneralSettings.pointsSum);
 		lines.Add("PlayerPrefs: " + string.Join(", ", PlayerPrefs.All.Select(pref => pref.Key + "=" + pref.Value)));
 		lines.Add("scene asked for: " + (SceneManager.sceneAskedFor ?? "none"));
 		return string.Join(Environment.NewLine, lines);
