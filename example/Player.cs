@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -59,10 +60,11 @@ public static class Player
 	{
 		string[] names = handler.Split('.');
 		MonoBehaviour component = Engine.Objects.SelectMany(o => o.GetComponents<MonoBehaviour>()).FirstOrDefault(c => c.GetType().Name == names[0]);
-		if (component == null || names.Length != 2 || component.GetType().GetMethod(names[1]) == null)
+		MethodInfo method = (component != null && names.Length == 2) ? component.GetType().GetMethod(names[1]) : null;
+		if (method == null)
 			throw new ArgumentException("no button handler " + handler);
 		object[] arguments = argument == null ? new object[0] : new[] { int.TryParse(argument, out int number) ? number : (object)Find(argument) };
-		component.GetType().GetMethod(names[1]).Invoke(component, arguments);
+		method.Invoke(component, arguments);
 	}
 
 	public static string Show()
