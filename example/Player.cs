@@ -12,9 +12,10 @@ public static class Player
 {
 	static readonly Vector2 centre = new Vector2(Screen.width / 2f, Screen.height / 2f);
 
+	/// <summary>The scene object named name, spaces at the ends of both names set aside.</summary>
 	public static GameObject Find(string name)
 	{
-		GameObject found = Engine.Objects.FirstOrDefault(o => o.name == name);
+		GameObject found = Engine.Objects.FirstOrDefault(o => o.name.Trim() == name.Trim());
 		if (found == null)
 			throw new ArgumentException("no object named " + name);
 		return found;

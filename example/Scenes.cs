@@ -10,7 +10,7 @@ public static class Scenes
 {
 	public static readonly string[] Names = { "Worlds", "MainMenu", "Level1", "Level2", "Level3", "Level4", "Level5", "Level6", "Level7", "Level8", "Level9", "Level10", "Tutorial" };
 
-	static readonly int[] levelsWithAssetsController = { 5, 7, 8, 9 };
+	static readonly int[] levelsWithAssetsController = { 5, 6, 7, 8, 9 };
 
 	/// <summary>A fresh scene with its objects, loaded: Awake and OnEnable have run, Start comes with the first frame.</summary>
 	public static void Load(string scene)

@@ -46,6 +46,7 @@ public class LevelsTests : SceneTest
 
 	[Theory]
 	[InlineData(5, 1, "AssetsController: checked SCENE asset 6")]
+	[InlineData(6, 1, "AssetsController: checked SCENE asset 7")]
 	[InlineData(7, 1, "AssetsController: checked SCENE asset 8")]
 	[InlineData(8, 1, "AssetsController: checked SCENE asset 9")]
 	[InlineData(9, 1, "AssetsController: checked SCENE asset 10")]
