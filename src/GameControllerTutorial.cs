@@ -147,6 +147,8 @@ public class GameControllerTutorial : MonoBehaviour
         do
         {
             yield return null;
+            if (!animator.gameObject.activeSelf) //resumed before the animation ended
+                yield break;
             animState = animator.GetCurrentAnimatorStateInfo(0);
         } while (animState.normalizedTime < 1f);
 

@@ -123,4 +123,16 @@ public class TutorialTests : SceneTest
 		Assert.True(Get<AudioSource>("BackgroundMusic").isPlaying);
 		Assert.False(Get<AudioSource>("BackgroundMenuMusic").isPlaying);
 	}
+
+	[Fact]
+	public void ResumingBeforeThePauseAnimationEndsKeepsTheGameGoing()
+	{
+		Player.Click("GameControllerTutorial.PauseGame", null);
+		Engine.Run(0.5f);
+		Player.Click("GameControllerTutorial.ResumeGame", null);
+		Engine.Run(1f);
+
+		Assert.True(Shown("Game") && Variables.startGame);
+		Assert.True(Get<AudioSource>("BackgroundMusic").isPlaying);
+	}
 }
