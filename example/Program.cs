@@ -51,7 +51,7 @@ public static class Program
 			}
 			catch (Exception e) when (Mistyped(e))
 			{
-				Console.Error.WriteLine(line + ": " + e.Message);
+				Console.Error.WriteLine(line + ": " + (e.InnerException ?? e).Message);
 			}
 		}
 		return 0;
@@ -59,7 +59,8 @@ public static class Program
 
 	static bool Mistyped(Exception e)
 	{
-		return e is ArgumentException || e is FormatException || e is IndexOutOfRangeException || e is InvalidCastException;
+		return e is ArgumentException || e is FormatException || e is IndexOutOfRangeException || e is InvalidCastException
+			|| e is TargetParameterCountException || e is TargetInvocationException;
 	}
 
 	/// <summary>Class.field=value sets a static field of the saved game; a list of values fills an array from its start.</summary>
