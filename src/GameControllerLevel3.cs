@@ -4,7 +4,7 @@ using System.Linq;
 
 public class GameControllerLevel3 : GameControllerBaseClass
 {
-	private static Dictionary<string,int> dc = new Dictionary<string, int>()
+	private static Dictionary<string,int> hiddenObjectsIndexes = new Dictionary<string, int>()
 	{
 		{"Rug", 0}, 
 		{"Grains", 1}, 

@@ -4,7 +4,7 @@ using System.Linq;
 
 public class GameControllerLevel4 : GameControllerBaseClass
 {
-	private static Dictionary<string,int> dd = new Dictionary<string, int>()
+	private static Dictionary<string,int> hiddenObjectsIndexes = new Dictionary<string, int>()
 	{
 		{"Dragon", 0}, 
 		{"Whip", 1}, 

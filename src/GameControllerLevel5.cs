@@ -4,7 +4,7 @@ using System.Linq;
 
 public class GameControllerLevel5 : GameControllerBaseClass
 {
-	private static Dictionary<string,int> de = new Dictionary<string, int>()
+	private static Dictionary<string,int> hiddenObjectsIndexes = new Dictionary<string, int>()
 	{
 		{"Bonsai", 0},
 		{"Fan", 1},

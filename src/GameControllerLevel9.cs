@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 public class GameControllerLevel9 : GameControllerBaseClass {
 
-	private static Dictionary<string, int> di;
+	private static Dictionary<string, int> hiddenObjectsIndexes;
 
 	protected override void Awake () {
 		base.Awake();
