@@ -67,7 +67,7 @@ using System.Collections.Generic;
 				case 0:
 					GeneralSettings.starsInWorld[GeneralSettings.currentWorld]=0;
 					for(int countLevels=0;countLevels<GeneralSettings.numberOfUnlockedLevelInWorldOne;countLevels++){
-						GeneralSettings.starsInWorld[0] += GeneralSettings.starsWonInLevel[(int)countLevels];
+						GeneralSettings.starsInWorld[0] += GeneralSettings.starsWonInLevel[countLevels];
 					}
 					PlayerPrefs.SetInt("starsInWorldOne",GeneralSettings.starsInWorld[GeneralSettings.currentWorld]);
 				break;
@@ -75,7 +75,7 @@ using System.Collections.Generic;
 				case 1:
 					GeneralSettings.starsInWorld[GeneralSettings.currentWorld]=0;
 					for(int countLevels=0;countLevels<GeneralSettings.numberOfUnlockedLevelInWorldTwo;countLevels++){
-						GeneralSettings.starsInWorld[1] += GeneralSettings.world2StarsWonInLevel[(int)countLevels];
+						GeneralSettings.starsInWorld[1] += GeneralSettings.world2StarsWonInLevel[countLevels];
 					}
 					PlayerPrefs.SetInt("starsInWorldTwo",GeneralSettings.starsInWorld[GeneralSettings.currentWorld]);
 				break;							
