@@ -9,9 +9,9 @@ public class CameraZoomTutorial : MonoBehaviour
 
     public GameControllerTutorial gameController;
 
-    bool isStartZoomingIn = false;
-    bool isDragging = false;
     bool isStartZoomingOut = false;
+    bool isDragging = false;
+    bool isStartZoomingIn = false;
     bool isMousePressed = false;
 
     Camera linkedCamera;
@@ -43,7 +43,7 @@ public class CameraZoomTutorial : MonoBehaviour
 
         Input.multiTouchEnabled = true;
 
-        isMousePressed = isStartZoomingIn = isDragging = isStartZoomingOut = false;
+        isMousePressed = isStartZoomingOut = isDragging = isStartZoomingIn = false;
     }
 
 
@@ -115,15 +115,15 @@ public class CameraZoomTutorial : MonoBehaviour
         {
             if (Input.GetTouch(0).phase == TouchPhase.Moved && Input.GetTouch(1).phase == TouchPhase.Moved)
             {
-                if (linkedCamera.orthographicSize == minCameraSize && !isStartZoomingOut && !isStartZoomingIn)
-                {
-                    isStartZoomingIn = true;
-                    StartCoroutine(ZoomIn());
-                }
-                else if (linkedCamera.orthographicSize == maxCameraSize && !isStartZoomingIn && !isStartZoomingOut)
+                if (linkedCamera.orthographicSize == minCameraSize && !isStartZoomingIn && !isStartZoomingOut)
                 {
                     isStartZoomingOut = true;
                     StartCoroutine(ZoomOut());
+                }
+                else if (linkedCamera.orthographicSize == maxCameraSize && !isStartZoomingOut && !isStartZoomingIn)
+                {
+                    isStartZoomingIn = true;
+                    StartCoroutine(ZoomIn());
                 }
             }
         }
@@ -137,7 +137,7 @@ public class CameraZoomTutorial : MonoBehaviour
         }
     }
 
-    IEnumerator ZoomIn()
+    IEnumerator ZoomOut()
     {
         while (elapsedTime < totalTime)
         {
@@ -162,12 +162,12 @@ public class CameraZoomTutorial : MonoBehaviour
         }
 
         elapsedTime = 0f;
-        isStartZoomingIn = false;
+        isStartZoomingOut = false;
 
         gameController.menuManager.ShowMenu(gameController.firstOtherRunElements.tutorialMenu);
     }
 
-    IEnumerator ZoomOut()
+    IEnumerator ZoomIn()
     {
         while (elapsedTime < totalTime)
         {
@@ -192,7 +192,7 @@ public class CameraZoomTutorial : MonoBehaviour
         }
 
         elapsedTime = 0f;
-        isStartZoomingOut = false;
+        isStartZoomingIn = false;
 
         gameController.menuManager.ShowMenu(gameController.firstOtherRunElements.tutorialMenu);
     }
@@ -204,7 +204,7 @@ public class CameraZoomTutorial : MonoBehaviour
             yield return null;
         }
 
-        isStartZoomingIn = isDragging = isStartZoomingOut = false;
+        isStartZoomingOut = isDragging = isStartZoomingIn = false;
     }
 
     void OnDisable()
