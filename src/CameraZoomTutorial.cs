@@ -95,12 +95,12 @@ public class CameraZoomTutorial : MonoBehaviour
                 float vertExtent = linkedCamera.orthographicSize;
                 float horizExtent = vertExtent * Screen.width / Screen.height;
 
-                Vector3 v3 = linkedCamera.transform.position;
+                Vector3 linkedCameraPos = linkedCamera.transform.position;
                 Bounds bounds = boxCollider.bounds;
 
-                linkedCamera.transform.position = new Vector3(Mathf.Clamp(v3.x, bounds.min.x + horizExtent, bounds.max.x - horizExtent),
-                    Mathf.Clamp(v3.y, bounds.min.y + vertExtent, bounds.max.y - vertExtent),
-                    v3.z);
+                linkedCamera.transform.position = new Vector3(Mathf.Clamp(linkedCameraPos.x, bounds.min.x + horizExtent, bounds.max.x - horizExtent),
+                    Mathf.Clamp(linkedCameraPos.y, bounds.min.y + vertExtent, bounds.max.y - vertExtent),
+                    linkedCameraPos.z);
             }
         }
         else
@@ -143,10 +143,9 @@ public class CameraZoomTutorial : MonoBehaviour
         {
             elapsedTime += Time.deltaTime;
 
-            float xyz = Mathf.Lerp(linkedCamera.orthographicSize, maxCameraSize, (elapsedTime / totalTime));
             if (linkedCamera.orthographicSize < maxCameraSize)
             {
-                linkedCamera.orthographicSize = xyz;
+                linkedCamera.orthographicSize = Mathf.Lerp(linkedCamera.orthographicSize, maxCameraSize, (elapsedTime / totalTime));
                 float vertExtent = linkedCamera.orthographicSize;
                 float horizExtent = vertExtent * Screen.width / Screen.height;
 
@@ -173,10 +172,9 @@ public class CameraZoomTutorial : MonoBehaviour
         {
             elapsedTime += Time.deltaTime;
 
-            float xyz = Mathf.Lerp(linkedCamera.orthographicSize, minCameraSize, (elapsedTime / totalTime));
             if (linkedCamera.orthographicSize > minCameraSize)
             {
-                linkedCamera.orthographicSize = xyz;
+                linkedCamera.orthographicSize = Mathf.Lerp(linkedCamera.orthographicSize, minCameraSize, (elapsedTime / totalTime));
                 float vertExtent = linkedCamera.orthographicSize;
                 float horizExtent = vertExtent * Screen.width / Screen.height;
 
